@@ -6,36 +6,6 @@ namespace BowserFinal
 {
     public partial class frmWorld1
     {
-        private IContainer components;
-
-        private Timer timerMove, deathTimer;
-        private Button btnContinue, btnRestart, btnExit;
-        private Label lblLives, lblLives1, lblCoins, label1, lblYouWin, lblDistance;
-
-        private PictureBox picFlagWave, picDeathScreen, pictureBox2, pictureBox1, picFlag;
-        private PictureBox picToad1, picToad2, picToad3, picToad4, picToad5, picToad6, picToad7;
-        private PictureBox picObstacle0, picObstacle1, picObstacle2, picObstacle3, picObstacle4, picObstacle5, picObstacle6, picObstacle7, picObstacle8, picObstacle9;
-        private PictureBox picObstacle10, picObstacle11, picObstacle12, picObstacle13, picObstacle14, picObstacle15, picObstacle16, picObstacle17, picObstacle18, picObstacle19;
-        private PictureBox picObstacle20, picObstacle21, picObstacle22, picObstacle23, picObstacle24, picObstacle25, picObstacle26, picObstacle27, picObstacle28, picObstacle29;
-        private PictureBox picObstacle30, picObstacle31, picObstacle32, picObstacle33, picObstacle34, picObstacle35, picObstacle36, picObstacle37, picObstacle38, picObstacle39;
-        private PictureBox picObstacle40, picObstacle41, picObstacle42, picObstacle43, picObstacle44, picObstacle45, picObstacle46, picObstacle47, picObstacle48, picObstacle49;
-        private PictureBox picObstacle50, picObstacle51, picObstacle52, picObstacle53, picObstacle54, picObstacle55, picObstacle56, picObstacle57, picObstacle58, picObstacle59;
-        private PictureBox picObstacle60, picObstacle61, picObstacle62, picObstacle63, picObstacle64, picObstacle65, picObstacle66, picObstacle67, picObstacle68, picObstacle69;
-        private PictureBox picObstacle70, picObstacle71, picObstacle72, picObstacle73, picObstacle74;
-        private PictureBox picBreakBlock6, picBreakBlock7, picBreakBlock8, picBreakBlock9, picBreakBlock10, picBreakBlock11, picBreakBlock12, picBreakBlock13, picBreakBlock14;
-        private PictureBox picBreakBlock15, picBreakBlock16, picBreakBlock17, picBreakBlock18, picBreakBlock19, picBreakBlock20, picBreakBlock21, picBreakBlock22, picBreakBlock23, picBreakBlock30;
-        private PictureBox picBreak1, picBreak2, picBreak3, picBreak4, picBreak5;
-        private PictureBox picBreakScrap1, picBreakScrap2, picBreakScrap3, picBreakScrap4;
-        private PictureBox picMys1, picMys2, picDeathShroom, picMysteryBlock, picStarPower, picGreenShroom, picCoinImage, picRedShroom;
-        private PictureBox picHeart1, picHeart2, picRedHeart, picGrayHeart;
-        private PictureBox picYoshi1, picYoshi2, picYoshi3, picYoshiEgg, picYoshiReleaseLeft, picYoshiReleaseRight, picYoshiThrowLeft, picYoshiThrowRight, picYoshiLeft, picYoshiRight;
-        private PictureBox picFloorSpikes1, picFloorSpikes2, picFloorSpikes3;
-        private PictureBox picToadLeft, picToadRight, picPauseImage, picPlayImage, picPause;
-        private PictureBox picStandRight, picStandLeft, picFallLeft, picFallRight, picRight, picLeft, picBowser;
-        private PictureBox picGround0, picGround1, picGround2, picGround3, picGround4, picGround5, picGround6, picGround7;
-        private PictureBox picGround8, picGround9, picGround10, picGround11, picGround12, picGround13, picGround14;
-        private PictureBox picWeedBack, picCopyBack;
-
         // Builds a stretched, transparent picture box of the level
         private PictureBox CreatePicture(string name, Image image, int x, int y, int width, int height, int tabIndex, bool visible = true)
         {

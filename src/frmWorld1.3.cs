@@ -24,6 +24,9 @@ namespace BowserFinal
         // Number of lives the player has
         int intLives = 1;
 
+        // Distance the player has travelled
+        int intDistance = 0;
+
         // The horizontal speed of the player
         Int32 horizontalSpeed = 10;
 
@@ -32,7 +35,7 @@ namespace BowserFinal
         bool jumping = false;
 
         // Boleans to see directions of the player
-        bool left = false, right = false, down = false;
+        bool down = false;
 
         // Boleans to check if the player is on a block or not
         bool onBlock = false, onBlockMY = false;
@@ -55,19 +58,6 @@ namespace BowserFinal
         String strStarSound = "Sounds//Star.wav";
 
         #endregion Member Variables
-
-
-        #region Initialization
-
-        // Constructor for world 1 form
-        public frmWorld1()
-        {
-            // InitializeComponent must run first, because every field used by the game loop is
-            // created there.
-            InitializeComponent();
-        }
-
-        #endregion Initialization
 
 
         #region Private Methods
@@ -624,7 +614,7 @@ namespace BowserFinal
             else
             {
                 // Plays the jump sound
-                jump(strJumpSound);
+                playJumpSound(strJumpSound);
 
                 // Hides the toad
                 picToad1.Hide();
@@ -758,7 +748,7 @@ namespace BowserFinal
                 else
                 {
                     // Plays the jump sound
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
 
                     // Hides the toad
                     picToad2.Hide();
@@ -890,7 +880,7 @@ namespace BowserFinal
                 else
                 {
                     // Plays the jump sound
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
 
                     // Hides the toad
                     picToad3.Hide();
@@ -1021,7 +1011,7 @@ namespace BowserFinal
                 else
                 {
                     // Plays the jump sound
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
 
                     // Hides the toad
                     picToad4.Hide();
@@ -1150,7 +1140,7 @@ namespace BowserFinal
                 else
                 {
                     // Plays the jump sound
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
 
                     // Hides the toad
                     picToad5.Hide();
@@ -1281,7 +1271,7 @@ namespace BowserFinal
                 else
                 {
                     // Plays the jump sound
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
 
                     // Hides the toad
                     picToad6.Hide();
@@ -1412,7 +1402,7 @@ namespace BowserFinal
                 else
                 {
                     // Plays the jump sound
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
 
                     // Hides the toad
                     picToad7.Hide();
@@ -3288,6 +3278,95 @@ namespace BowserFinal
             picBreak5.Image = BowserFinal.Properties.Resources.BlockAfterBreak;
         }
 
+        // Method that restarts the character through World 1's own death and respawn
+        private void RestartMario()
+        {
+            // timerMove_Tick shows the death screen at health 0, and deathTimer_Tick respawns
+            health = 0;
+        }
+
+        // Method that breaks break block 1 through World 1's break animation
+        private void breakBlocksAt1()
+        {
+            theSelected[0] = picBreak1;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 2 through World 1's break animation
+        private void breakBlocksAt2()
+        {
+            theSelected[0] = picBreak2;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 3 through World 1's break animation
+        private void breakBlocksAt3()
+        {
+            theSelected[0] = picBreak3;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 4 through World 1's break animation
+        private void breakBlocksAt4()
+        {
+            theSelected[0] = picBreak4;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 5 through World 1's break animation
+        private void breakBlocksAt5()
+        {
+            theSelected[0] = picBreak5;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 6 through World 1's break animation
+        private void breakBlocksAt6()
+        {
+            theSelected[0] = picBreakBlock6;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 7 through World 1's break animation
+        private void breakBlocksAt7()
+        {
+            theSelected[0] = picBreakBlock7;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 8 through World 1's break animation
+        private void breakBlocksAt8()
+        {
+            theSelected[0] = picBreakBlock8;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 9 through World 1's break animation
+        private void breakBlocksAt9()
+        {
+            theSelected[0] = picBreakBlock9;
+            breakBlock = true;
+        }
+
+        // Method that breaks break block 10 through World 1's break animation
+        private void breakBlocksAt10()
+        {
+            theSelected[0] = picBreakBlock10;
+            breakBlock = true;
+        }
+
+        // Method that uses up mystery block 1 after its roll
+        private void breakMysteryBlockAt1()
+        {
+            picMys1.Hide();
+        }
+
+        // Method that uses up mystery block 2 after its roll
+        private void breakMysteryBlockAt4()
+        {
+            picMys2.Hide();
+        }
+
         // Method that controlls the level picture boxes for broken pieces when characer collides with blocks
         private void levelProgress()
         {
@@ -3316,7 +3395,7 @@ namespace BowserFinal
         }
 
         // Method that runs the sound
-        private void jump(string strJumpSound)
+        private void playJumpSound(string strJumpSound)
         {
             // Each call creates its own SoundPlayer. Play is asynchronous, so the tick does not
             // wait for the sound. The relative path is resolved against the working directory.
@@ -4587,7 +4666,7 @@ namespace BowserFinal
         #region Keyboard Bolean Checks
         // KEY DOWN
         // Key down handles the key input from the user
-        private void frmWorld1_KeyDown(object sender, KeyEventArgs e)
+        private void mario_KeyDown(object sender, KeyEventArgs e)
         {
             // Checks for key d, or right arrow key pressed
             if (e.KeyCode == Keys.D || e.KeyCode == Keys.Right)
@@ -4670,7 +4749,7 @@ namespace BowserFinal
                     onBlockMY = false;
 
                     // Plays the jump sound effect
-                    jump(strJumpSound);
+                    playJumpSound(strJumpSound);
                 }
             }
 
@@ -4700,7 +4779,7 @@ namespace BowserFinal
         /// Releasing any direction key clears all three flags, even if another direction key is
         /// still held.
         /// </summary>
-        private void frmWorld1_KeyUp(object sender, KeyEventArgs e)
+        private void mario_KeyUp(object sender, KeyEventArgs e)
         {
             // Checks if the right arrow, or d key is let go
             if (e.KeyCode == Keys.D || e.KeyCode == Keys.Right)

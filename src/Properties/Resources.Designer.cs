@@ -70,6 +70,26 @@ namespace BowserFinal.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap BlockAfterBreak {
+            get {
+                object obj = ResourceManager.GetObject("BlockAfterBreak", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap BlockAfterMystery {
+            get {
+                object obj = ResourceManager.GetObject("BlockAfterMystery", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap Bowser_flag {
             get {
                 object obj = ResourceManager.GetObject("Bowser_flag", resourceCulture);
@@ -380,6 +400,26 @@ namespace BowserFinal.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap starPowerLeft {
+            get {
+                object obj = ResourceManager.GetObject("starPowerLeft", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap starPowerRight {
+            get {
+                object obj = ResourceManager.GetObject("starPowerRight", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap ToadRunLeft {
             get {
                 object obj = ResourceManager.GetObject("ToadRunLeft", resourceCulture);
@@ -463,6 +503,16 @@ namespace BowserFinal.Properties {
         internal static System.Drawing.Bitmap yoshiStandRight {
             get {
                 object obj = ResourceManager.GetObject("yoshiStandRight", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap yoshiStandRight1 {
+            get {
+                object obj = ResourceManager.GetObject("yoshiStandRight1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
