@@ -363,6 +363,8 @@ namespace BowserFinal
             Name = "frmWorld1";
             Text = "World 1";
             Load += new System.EventHandler(frmWorld1_Load);
+            // The form sees its keys first, also while a menu button keeps the focus
+            KeyPreview = true;
             KeyDown += new KeyEventHandler(frmWorld1_KeyDown);
             KeyUp += new KeyEventHandler(frmWorld1_KeyUp);
 

@@ -53,6 +53,8 @@ namespace BowserFinal
             }
             horizontalPosition = 300;
             health = 2;
+            pause = false;
+            picPause.Image = picPauseImage.Image;
             timerMove.Enabled = true;
         }
         private void btnContinue_Click(object sender, EventArgs e)
