@@ -91,7 +91,7 @@ namespace BowserFinal
                         }
                         horizontalPosition = 4250;
                     }
-                    else if (horizontalPosition > 2250)
+                    else if (horizontalPosition > 2550)
                     {
                         for (int i = 15; i < theObstacle.Length; i++)
                         {

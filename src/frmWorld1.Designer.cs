@@ -32,7 +32,8 @@ namespace BowserFinal
                 }
             }
 
-            if (cheat < 3)
+            // After the win the theme stays stopped
+            if (cheat < 3 && !lblYouWin.Visible)
             {
                 themeSong.controls.play();
             }

@@ -700,6 +700,12 @@ namespace BowserFinal
                 themeSong.controls.stop();
                 weedSong.controls.play();
             }
+
+            // Shortcut for killing the character, kept from the older World 1
+            if (e.KeyCode == Keys.O)
+            {
+                RestartMario();
+            }
         }
 
         /// <summary>
@@ -747,6 +753,12 @@ namespace BowserFinal
                     }
                     break;                
             }                      
+
+            // Shortcut for reseting level, kept from the older World 1
+            if (e.KeyCode == Keys.R)
+            {
+                restartForm();
+            }
         }
     }
 }

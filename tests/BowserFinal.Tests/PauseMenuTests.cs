@@ -7,12 +7,20 @@ namespace BowserFinal.Tests
     public class PauseMenuTests
     {
         [Fact]
-        public void RestartLeavesTheGameRunningAndItsButtonsGoOnTheNextTick()
+        public void RestartPutsBackLivesHealthAndTheLevelAndLeavesTheGameRunning()
         {
             using (World world = new World())
             {
+                world.Set("lives", 1);
+                world.Set("health", 1);
+                world.Down(Keys.Right);
+                world.Tick(20);
                 world.Down(Keys.Escape);
                 ((Button)world["btnRestart"]).PerformClick();
+                Assert.Equal(2, world.Get<int>("lives"));
+                Assert.Equal(2, world.Get<int>("health"));
+                Assert.Equal(300, world.Get<int>("horizontalPosition"));
+                Assert.Equal(630, world["picObstacle0"].Left);
                 world.Tick();
 
                 Assert.False(world.Get<bool>("pause"));
