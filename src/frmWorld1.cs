@@ -88,7 +88,7 @@ namespace BowserFinal
         /// frmWorld1_Load. An index past the end throws IndexOutOfRangeException, and a slot left
         /// unfilled stays null.
         /// </summary>
-        PictureBox[] theObstacle = new PictureBox[126];
+        PictureBox[] theObstacle = new PictureBox[127];
         PictureBox[] theBlocks = new PictureBox[90];
         PictureBox[] theSpikes = new PictureBox[3];
         PictureBox[] theBreak = new PictureBox[24];
@@ -302,8 +302,8 @@ namespace BowserFinal
             weedSong.controls.stop();
 
             // theObstacle holds every control in the level, including ground, blocks, breakables,
-            // the mystery block, spikes, the Yoshis and the flag. The array has exactly 126 slots,
-            // so indices 0 to 125 fill it completely. Adding a control means growing the array
+            // the mystery block, spikes, the Yoshis and the flag. The array has exactly 127 slots,
+            // so indices 0 to 126 fill it completely. Adding a control means growing the array
             // size at its declaration as well.
             theObstacle[0] = picGround0;
             theObstacle[1] = picGround1;
@@ -431,6 +431,7 @@ namespace BowserFinal
             theObstacle[123] = picFlag;
             theObstacle[124] = picBreakBlock30;
             theObstacle[125] = picFlagWave;
+            theObstacle[126] = picObstacle42;
             // theBlocks is a narrower list than theObstacle: only ground and plain obstacle
             // pieces, with no breakables, spikes or characters. Its 90 slots are filled exactly,
             // from index 0 to 89.

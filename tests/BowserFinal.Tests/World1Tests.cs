@@ -34,9 +34,14 @@ namespace BowserFinal.Tests
             using (World world = Landed())
             {
                 int toad = world["picToad1"].Left;
+                PictureBox[] blocks = world.Get<PictureBox[]>("theBlocks");
+                int[] lefts = Array.ConvertAll(blocks, block => block.Left);
                 world.Down(Keys.Right);
                 world.Tick();
-                Assert.Equal(620, world["picObstacle0"].Left);
+                for (int i = 15; i < blocks.Length; i++)
+                {
+                    Assert.Equal(blocks[i].Name + (lefts[i] - 10), blocks[i].Name + blocks[i].Left);
+                }
                 Assert.Equal(toad + 6 - 10, world["picToad1"].Left);
                 world.Up(Keys.Right);
                 world.Tick();
