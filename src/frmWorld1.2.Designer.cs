@@ -110,7 +110,8 @@ namespace BowserFinal
 
             lblYouWin = new Label();
             lblYouWin.AutoSize = true;
-            lblYouWin.BackColor = SystemColors.ActiveCaptionText;
+            // Black as on the win screen: under Mono ActiveCaptionText is white like the text
+            lblYouWin.BackColor = Color.Black;
             lblYouWin.Font = new Font("Microsoft Sans Serif", 48f, FontStyle.Regular, GraphicsUnit.Point, 0);
             lblYouWin.ForeColor = SystemColors.ControlLightLight;
             lblYouWin.Location = new Point(356, 244);

@@ -499,6 +499,7 @@ namespace BowserFinal.Tests
                 PlaceBowser(world, world["picFlag"].Right - 40, 500);
                 world.Tick();
                 Assert.True(world["lblYouWin"].Visible);
+                Assert.NotEqual(world["lblYouWin"].ForeColor.ToArgb(), world["lblYouWin"].BackColor.ToArgb());
                 Assert.True(world["picDeathScreen"].Visible);
                 Assert.False(Playing(world, "themeSong"));
             }
