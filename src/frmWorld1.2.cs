@@ -33,6 +33,7 @@ namespace BowserFinal
             themeSong.controls.stop();
             weedSong.controls.stop();
             frmMain frm = new frmMain();
+            Hide();
             // ShowDialog blocks, so this form closes only after the main menu is closed.
             frm.ShowDialog();
             Close();

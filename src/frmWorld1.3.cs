@@ -67,8 +67,15 @@ namespace BowserFinal
         {
             // Assigns the world 1 form
             frmWorld1 frmworld1 = new frmWorld1();
+            // This world stops and hides while the new one runs, and closes after it
+            timerMove.Enabled = false;
+            deathTimer.Enabled = false;
+            themeSong.controls.stop();
+            weedSong.controls.stop();
+            Hide();
             // shows the new world 1 form
-            frmworld1.Show();
+            frmworld1.ShowDialog();
+            Close();
         }
 
         // Method to set the powerup properties

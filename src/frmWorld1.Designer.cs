@@ -29,6 +29,8 @@ namespace BowserFinal
                     picDeathScreen.Left = 0;
                     lblYouWin.Visible = true;
                     lblYouWin.BringToFront();
+                    // The game stops at the win, so nothing can hurt Bowser after it
+                    timerMove.Enabled = false;
                 }
             }
 
@@ -559,7 +561,7 @@ namespace BowserFinal
                     eggCount--;
                     break;
                 }
-                else if (picBowser.Bounds.IntersectsWith(eggList.ElementAt(i).Bounds))
+                else if (picBowser.Bounds.IntersectsWith(eggList.ElementAt(i).Bounds) & invincible == false)
                 {
                     this.Controls.Remove(eggList.ElementAt(i));
                     eggList.RemoveAt(i);

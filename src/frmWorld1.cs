@@ -632,8 +632,8 @@ namespace BowserFinal
                 }
             }
             // A new jump can start only when jump is false, so pressing Up in mid-air does
-            // nothing. jumpPress also has to be clear, which means Up must be released, and KeyUp
-            // seen while unpaused, before the next jump.
+            // nothing. jumpPress also has to be clear, which means Up must be released before the
+            // next jump.
             if (!jump)
             {
                 switch (e.KeyValue)
@@ -717,13 +717,12 @@ namespace BowserFinal
             switch (e.KeyValue)
             {
                 case (char)Keys.Left:
-                    // KeyUp is ignored while paused. A key released during the pause leaves its
-                    // press flag set, and that flag then blocks the next KeyDown for that key
-                    // until another release arrives after resuming.
+                    // The press flag is cleared even while paused, so the next press after
+                    // resuming is seen. The rest of KeyUp is ignored while paused.
+                    leftPress = false;
                     if (!pause)
                     {
                         left = false;
-                        leftPress = false;
                         // If Right is still held when Left is released, the sprite keeps its
                         // current walking image instead of switching to standing left.
                         if (right == false)
@@ -733,9 +732,9 @@ namespace BowserFinal
                     }
                     break;
                 case (char)Keys.Right:
+                    rightPress = false;
                     if (!pause)
                     {
-                        rightPress = false;
                         right = false;
                         // Mirror of the Left case. The standing image is shown only when neither
                         // direction is held.
@@ -748,10 +747,7 @@ namespace BowserFinal
                 // Clearing jumpPress is what allows the next jump. jump itself is cleared
                 // elsewhere.
                 case (char)Keys.Up:
-                    if (!pause)
-                    {
-                        jumpPress = false;
-                    }
+                    jumpPress = false;
                     break;                
             }                      
 

@@ -406,6 +406,20 @@ namespace BowserFinal.Tests
         }
 
         [Fact]
+        public void AnEggDoesNotHurtBowserWhileHeIsInvincible()
+        {
+            using (World world = Landed())
+            {
+                world.Set("invincible", true);
+                world.Set("invincibleNum", 30);
+                world.Get<List<PictureBox>>("eggList").Add(new PictureBox { Bounds = world["picBowser"].Bounds });
+                world.Set("eggCount", 1);
+                world.Tick();
+                Assert.Equal(2, world.Get<int>("health"));
+            }
+        }
+
+        [Fact]
         public void LandingOnAYoshiRemovesIt()
         {
             using (World world = Landed())
@@ -502,6 +516,7 @@ namespace BowserFinal.Tests
                 Assert.NotEqual(world["lblYouWin"].ForeColor.ToArgb(), world["lblYouWin"].BackColor.ToArgb());
                 Assert.True(world["picDeathScreen"].Visible);
                 Assert.False(Playing(world, "themeSong"));
+                Assert.False(world.Get<Timer>("timerMove").Enabled);
             }
         }
 
@@ -518,22 +533,33 @@ namespace BowserFinal.Tests
         }
 
         [Fact]
-        public void TheRKeyOpensANewWorld1()
+        public void TheRKeyOpensANewWorld1InPlaceOfTheOldOne()
         {
             using (World world = Landed())
             {
-                world.Up(Keys.R);
-                Form opened = null;
-                foreach (Form form in Application.OpenForms)
+                bool openedShown = false, oldStopped = false;
+                Timer closer = new Timer { Interval = 200 };
+                closer.Tick += delegate
                 {
-                    if (form is frmWorld1 && form != world.Form)
+                    closer.Stop();
+                    foreach (Form form in Application.OpenForms)
                     {
-                        opened = form;
+                        if (form is frmWorld1 && form != world.Form)
+                        {
+                            openedShown = form.Visible;
+                            form.Close();
+                            break;
+                        }
                     }
-                }
-                Assert.NotNull(opened);
-                Assert.True(opened.Visible);
-                opened.Dispose();
+                    oldStopped = !world.Form.Visible && !world.Get<Timer>("timerMove").Enabled && !Playing(world, "themeSong");
+                };
+                closer.Start();
+
+                world.Up(Keys.R);
+
+                Assert.True(openedShown);
+                Assert.True(oldStopped);
+                Assert.True(world.Form.IsDisposed);
             }
         }
     }
