@@ -448,6 +448,7 @@ namespace BowserFinal
                     // is about 229 steps, roughly 2.3 s with the UI thread blocked.
                     picFlagWave.Top += 1;
                     System.Threading.Thread.Sleep(10);
+                    picFlagWave.Refresh();
                 }
 
                 // Starts back the timer
@@ -463,6 +464,8 @@ namespace BowserFinal
 
                 // Shows the you win message
                 lblYouWin.Visible = true;
+                // Refresh paints the message now, because the sleep below holds the thread
+                lblYouWin.Refresh();
 
                 // Close the game in three seconds
                 System.Threading.Thread.Sleep(3000);
@@ -1469,7 +1472,7 @@ namespace BowserFinal
 
                     || (picToad1.Right > picObstacle19.Left && picToad1.Bottom > picObstacle19.Top)
                     || (picToad1.Right > picBreakBlock23.Left && picToad1.Bottom > picBreakBlock23.Top)
-                    || (picToad1.Right < picObstacle20.Left && picToad1.Bottom > picObstacle20.Top)
+                    || (picToad1.Right > picObstacle20.Left && picToad1.Bottom > picObstacle20.Top)
 
                     || (picToad1.Right > picObstacle36.Left && picToad1.Bottom > picObstacle36.Top)
                     || (picToad1.Right > picObstacle38.Left && picToad1.Bottom > picObstacle38.Top)
@@ -2417,8 +2420,7 @@ namespace BowserFinal
                 Random rand = new Random();
 
                 // Next(1, 5) returns 1 to 4. A roll of 1 or 2 takes the mushroom branch, and 3 or
-                // 4 takes the coin branch. The two ifs below are separate statements, so the else
-                // attached to the second if also runs whenever x is 1 or 2.
+                // 4 takes the coin branch.
                 int x = rand.Next(1, 5);
 
                 // Rolls 1 and 2 give a red mushroom, which is half of the possible rolls.
@@ -2450,9 +2452,8 @@ namespace BowserFinal
                     picRedShroom.Visible = true;
 
                 }
-                // Rolls 3 and 4 give a coin. This branch is tested independently of the mushroom
-                // branch above.
-                if (x >= 3 && x < 5)
+                // Rolls 3 and 4 give a coin.
+                else if (x >= 3 && x < 5)
                 {
                     picMysteryBlock.Show();
                     picMysteryBlock.Left = picMys1.Left;
@@ -2473,8 +2474,7 @@ namespace BowserFinal
                 }
                 else
                 {
-                    // This branch runs for every roll that is not 3 or 4, which includes rolls 1
-                    // and 2.
+                    // This branch runs for a roll outside 1 to 4.
                     picMysteryBlock.Show();
                     picMysteryBlock.Left = picMys1.Left;
                     picMysteryBlock.BackColor = Color.Transparent;
@@ -2499,7 +2499,7 @@ namespace BowserFinal
             // Checks if the player has made contact with the
             // second mystery block.
             if (picRight.Bounds.IntersectsWith(picMys2.Bounds)
-                  && picRight.Bottom > picMys2.Top)
+                  && picRight.Bottom > picMys2.Top && picMys2.Visible == true)
             {
                 // This uses the form-level rand rather than a fresh instance, so its sequence
                 // carries on across hits.
@@ -2538,8 +2538,7 @@ namespace BowserFinal
                     picGreenShroom.Refresh();
                 }
 
-                // This test does not check picMys2.Visible, so it fires on every tick the player
-                // overlaps the block's bounds.
+                // The block is consumed, so the test above gives the item only once.
                 breakMysteryBlockAt4();
             }
 
@@ -2721,11 +2720,7 @@ namespace BowserFinal
                   && picRedShroom.Visible == true)
             {
                 // Stops the red shroom
-                // Right
                 toadSpeed = toadSpeed * 0;
-
-                // Left
-                toadTwoSpeed = toadTwoSpeed * 0;
             }
 
             // Collision for when the player touches break block16
@@ -2755,8 +2750,8 @@ namespace BowserFinal
                     picFallRight.MinimumSize = new Size(50, 50);
                     picLeft.MinimumSize = new Size(50, 50);
                     picRight.MinimumSize = new Size(50, 50);
-                    picRight.Location = new Point(picBreakBlock14.Left - 50,
-                                                  picBreakBlock14.Top - 50);
+                    picRight.Location = new Point(picBreakBlock16.Left - 50,
+                                                  picBreakBlock16.Top - 50);
                 }
             }
 
@@ -2766,11 +2761,7 @@ namespace BowserFinal
                   && picRedShroom.Visible == true)
             {
                 // Stops the red shroom
-                // Right
                 toadSpeed = toadSpeed * 0;
-
-                // Left
-                toadTwoSpeed = toadTwoSpeed * 0;
             }
 
             // Checks if the yoshi 3 has hit a pipe
@@ -3257,10 +3248,6 @@ namespace BowserFinal
                 toadThreeSpeed = toadThreeSpeed * -1;
                 picToad3.Left = picBreakBlock23.Right + 51;
             }
-
-            // formingCollision runs a second time, after the toad pushes above. Toad reversals
-            // inside it can therefore flip a speed twice in one tick.
-            formingCollision();
         }
 
         // Method that runs when all the mystery blocks are hit
@@ -3760,27 +3747,25 @@ namespace BowserFinal
                  || (picToad2.Bounds.IntersectsWith(picObstacle13.Bounds)))
             {
                 // Make toad go the opposite way
-                toadTwoSpeed = toadSpeed - toadTwoSpeed * 2;
-                // This mixes toad 1's speed into toad 2's. With both at 15 it gives 15 - 30, which
-                // is -15. If toadSpeed has been set to 0, the result is -30.
+                toadTwoSpeed = toadTwoSpeed - toadTwoSpeed * 2;
                 picToad2.Left += toadTwoSpeed;
             }
-            if (picToad2.Bounds.IntersectsWith(picBreakBlock11.Bounds) == false
-                 || (picToad2.Bounds.IntersectsWith(picBreakBlock12.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picBreakBlock13.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picBreakBlock14.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picBreakBlock15.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picBreakBlock16.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picObstacle17.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picObstacle12.Bounds) == false)
-                 || (picToad2.Bounds.IntersectsWith(picObstacle13.Bounds) == false))
+            if (picToad2.Bounds.IntersectsWith(picBreakBlock11.Bounds)
+                 || (picToad2.Bounds.IntersectsWith(picBreakBlock12.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picBreakBlock13.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picBreakBlock14.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picBreakBlock15.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picBreakBlock16.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picObstacle17.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picObstacle12.Bounds))
+                 || (picToad2.Bounds.IntersectsWith(picObstacle13.Bounds)))
             {
                 if ((picToad2.Bounds.IntersectsWith(picBreak2.Bounds) == false)
                      || (picToad2.Bounds.IntersectsWith(picBreak1.Bounds) == false))
                 {
                     // Make toad go the right way
                     toadTwoSpeed = toadTwoSpeed - toadTwoSpeed * 2;
-                    picToad2.Left = toadTwoSpeed;
+                    picToad2.Left += toadTwoSpeed;
                 }
             }
 
@@ -3864,8 +3849,8 @@ namespace BowserFinal
                 || (picToad2.Bounds.IntersectsWith(picObstacle13.Bounds)))
             {
                 // Make toad go the opposite way
-                toadTwoSpeed = toadSpeed - toadTwoSpeed * 2;
-                picToad2.Left = toadTwoSpeed;
+                toadTwoSpeed = toadTwoSpeed - toadTwoSpeed * 2;
+                picToad2.Left += toadTwoSpeed;
             }
 
             // Checks for enemy toads hitting the blocks to shift them left
@@ -3883,7 +3868,7 @@ namespace BowserFinal
                 {
                     // Make toad go the opposite way
                     toadTwoSpeed = toadTwoSpeed - toadTwoSpeed * 2;
-                    picToad2.Left = toadTwoSpeed;
+                    picToad2.Left += toadTwoSpeed;
                 }
             }
 
@@ -4355,15 +4340,14 @@ namespace BowserFinal
                 picObstacle40.Left = picObstacle40.Left + horizontalSpeed;
                 picObstacle41.Left = picObstacle41.Left + horizontalSpeed;
                 picYoshi2.Left = picYoshi2.Left + horizontalSpeed;
-                picToad2.Left = picToad2.Left + toadTwoSpeed;
+                picToad2.Left = picToad2.Left + horizontalSpeed;
                 picYoshi3.Left = picYoshi3.Left + horizontalSpeed;
                 picFloorSpikes3.Left = picFloorSpikes3.Left + horizontalSpeed;
-                picBreakBlock23.Left = picBreakBlock23.Left + horizontalSpeed;
             }
 
             if (left == true)
             {
-                picToad3.Left = picToad3.Left + toadThreeSpeed;
+                picToad3.Left = picToad3.Left + horizontalSpeed;
                 picObstacle42.Left = picObstacle42.Left + horizontalSpeed;
                 picObstacle43.Left = picObstacle43.Left + horizontalSpeed;
                 picObstacle44.Left = picObstacle44.Left + horizontalSpeed;
@@ -4395,22 +4379,22 @@ namespace BowserFinal
             // Moves the toad
             if (left == true)
             {
-                picToad4.Left = picToad4.Left + toadFourSpeed;
+                picToad4.Left = picToad4.Left + horizontalSpeed;
             }
 
             if (left == true)
             {
-                picToad5.Left = picToad5.Left + toadFiveSpeed;
+                picToad5.Left = picToad5.Left + horizontalSpeed;
             }
 
             if (left == true)
             {
-                picToad6.Left = picToad6.Left + toadSixSpeed;
+                picToad6.Left = picToad6.Left + horizontalSpeed;
             }
 
             if (left == true)
             {
-                picToad7.Left = picToad7.Left + toadSevenSpeed;
+                picToad7.Left = picToad7.Left + horizontalSpeed;
             }
 
             if (left == true)
@@ -4427,43 +4411,14 @@ namespace BowserFinal
             {
                 picFlag.Left = picFlag.Left + horizontalSpeed;
                 picFlagWave.Left = picFlagWave.Left + horizontalSpeed;
-                picToad3.Left = picToad3.Left + toadThreeSpeed;
-                picYoshi3.Left = picYoshi3.Left + horizontalSpeed;
-                picFloorSpikes3.Left = picFloorSpikes3.Left + horizontalSpeed;
             }
             if (left == true)
             {
-                // playerProperties clears left and right, so the blocks after this one in the same
-                // call see no direction held.
-                playerProperties();
-
-                picGround0.Left += horizontalSpeed;
-                picGround1.Left += horizontalSpeed;
-                picGround2.Left += horizontalSpeed;
-                picGround3.Left += horizontalSpeed;
-                picGround4.Left += horizontalSpeed;
-                picGround5.Left += horizontalSpeed;
-                picGround6.Left += horizontalSpeed;
-                picGround7.Left += horizontalSpeed;
-                picGround8.Left += horizontalSpeed;
-                picGround9.Left += horizontalSpeed;
-                picGround10.Left += horizontalSpeed;
-                picGround11.Left += horizontalSpeed;
-                picGround12.Left += horizontalSpeed;
-                picGround13.Left += horizontalSpeed;
-                picGround14.Left += horizontalSpeed;
-                picMys1.Left = picMys1.Left + horizontalSpeed;
-                picToad1.Left = picToad1.Left + toadSpeed;
+                picToad1.Left = picToad1.Left + horizontalSpeed;
                 picRedShroom.Left += horizontalSpeed;
-
-                picBreakScrap1.Left = picBreakScrap1.Left + horizontalSpeed;
-                picBreakScrap2.Left = picBreakScrap2.Left + horizontalSpeed;
-                picBreakScrap3.Left = picBreakScrap3.Left + horizontalSpeed;
-                picBreakScrap4.Left = picBreakScrap4.Left + horizontalSpeed;
             }
             #region RIGHTMOVEMNET
-            // Moving right shifts world objects left by horizontalSpeed. Toads subtract their own
-            // speed here instead, so their scroll step depends on their walking direction.
+            // Moving right shifts world objects left by horizontalSpeed, the toads too.
             if (right == true)
             {
                 // Controlls the movement of the background
@@ -4521,10 +4476,7 @@ namespace BowserFinal
                 picObstacle29.Left = picObstacle29.Left - horizontalSpeed;
                 picObstacle30.Left = picObstacle30.Left - horizontalSpeed;
 
-                picBreak3.Left = picBreak3.Left - horizontalSpeed;
-                picBreak2.Left = picBreak2.Left - horizontalSpeed;
-                picBreak1.Left = picBreak1.Left - horizontalSpeed;
-                picToad1.Left = picToad1.Left - toadSpeed;
+                picToad1.Left = picToad1.Left - horizontalSpeed;
                 picRedShroom.Left = picRedShroom.Left - horizontalSpeed;
 
                 picBreakBlock6.Left = picBreakBlock6.Left - horizontalSpeed;
@@ -4560,11 +4512,9 @@ namespace BowserFinal
                 picObstacle41.Left = picObstacle41.Left - horizontalSpeed;
                 picYoshi2.Left = picYoshi2.Left - horizontalSpeed;
 
-                picToad2.Left = picToad2.Left - toadTwoSpeed;
-                picRedShroom.Left = picRedShroom.Left - horizontalSpeed;
+                picToad2.Left = picToad2.Left - horizontalSpeed;
                 picYoshi3.Left = picYoshi3.Left - horizontalSpeed;
                 picFloorSpikes3.Left = picFloorSpikes3.Left - horizontalSpeed;
-                picBreakBlock23.Left = picBreakBlock23.Left - horizontalSpeed;
                 picObstacle42.Left = picObstacle42.Left - horizontalSpeed;
                 picObstacle43.Left = picObstacle43.Left - horizontalSpeed;
                 picObstacle44.Left = picObstacle44.Left - horizontalSpeed;
@@ -4602,14 +4552,11 @@ namespace BowserFinal
                 picFlag.Left = picFlag.Left - horizontalSpeed;
                 picFlagWave.Left = picFlagWave.Left - horizontalSpeed;
 
-                picToad3.Left = picToad3.Left - toadThreeSpeed;
-                picToad4.Left = picToad4.Left - toadFourSpeed;
-                picToad5.Left = picToad5.Left - toadFiveSpeed;
-                picToad6.Left = picToad6.Left - toadSixSpeed;
-                picToad7.Left = picToad7.Left - toadSevenSpeed;
-                picYoshi3.Left = picYoshi3.Left - horizontalSpeed;
-                picFloorSpikes2.Left = picFloorSpikes2.Left - horizontalSpeed;
-                picBreakBlock30.Left = picBreakBlock30.Left - horizontalSpeed;
+                picToad3.Left = picToad3.Left - horizontalSpeed;
+                picToad4.Left = picToad4.Left - horizontalSpeed;
+                picToad5.Left = picToad5.Left - horizontalSpeed;
+                picToad6.Left = picToad6.Left - horizontalSpeed;
+                picToad7.Left = picToad7.Left - horizontalSpeed;
             }
 
             // A jump starts the death timer and clears every direction. The scroll tests that
@@ -4693,24 +4640,6 @@ namespace BowserFinal
                 left = true;
                 right = false;
                 down = false;
-
-                // Each KeyDown for left shifts the ground 10 px at once, and the key's auto-repeat
-                // sends more. This is on top of the scrolling done in buildWorld.
-                picGround0.Left = picGround0.Left + horizontalSpeed;
-                picGround1.Left = picGround1.Left + horizontalSpeed;
-                picGround2.Left = picGround2.Left + horizontalSpeed;
-                picGround3.Left = picGround3.Left + horizontalSpeed;
-                picGround4.Left = picGround4.Left + horizontalSpeed;
-                picGround5.Left = picGround5.Left + horizontalSpeed;
-                picGround6.Left = picGround6.Left + horizontalSpeed;
-                picGround7.Left = picGround7.Left + horizontalSpeed;
-                picGround8.Left = picGround8.Left + horizontalSpeed;
-                picGround9.Left = picGround9.Left + horizontalSpeed;
-                picGround10.Left = picGround10.Left + horizontalSpeed;
-                picGround11.Left = picGround11.Left + horizontalSpeed;
-                picGround12.Left = picGround12.Left + horizontalSpeed;
-                picGround13.Left = picGround13.Left + horizontalSpeed;
-                picGround14.Left = picGround14.Left + horizontalSpeed;
             }
 
             // Checks for key s pressed
