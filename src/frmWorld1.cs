@@ -599,11 +599,9 @@ namespace BowserFinal
         }
         private void frmWorld1_KeyDown(object sender, KeyEventArgs e)
         {            
-            // The case labels cast Keys values to char. In a switch on int they widen back to the
-            // same numeric key codes, so they match e.KeyValue.
-            switch (e.KeyValue)
+            switch (e.KeyCode)
             {
-                case (char)Keys.Left:
+                case Keys.Left:
                 {
                     // Holding a key makes Windows repeat KeyDown. The leftPress latch keeps the
                     // sprite and flags from being set again on every repeat. Only KeyUp clears it.
@@ -616,7 +614,7 @@ namespace BowserFinal
 
                     break;            
                 }
-                case (char)Keys.Right:
+                case Keys.Right:
                 {
                     // Same latch as for Left, so auto-repeat of Right does not reset the walking
                     // image each time.
@@ -636,9 +634,9 @@ namespace BowserFinal
             // next jump.
             if (!jump)
             {
-                switch (e.KeyValue)
+                switch (e.KeyCode)
                 {
-                    case (char)Keys.Up:
+                    case Keys.Up:
                         {
                             if (!jumpPress)
                             {
@@ -658,10 +656,10 @@ namespace BowserFinal
                 }
             }            
 
-            // Escape (key value 27) toggles pause. Pausing stops timerMove, so the whole game loop
+            // Escape toggles pause. Pausing stops timerMove, so the whole game loop
             // freezes, and clears left and right so the player does not keep walking once the
             // timer runs again. leftPress and rightPress are left as they are.
-            if (e.KeyValue == 27 && !pause)
+            if (e.KeyCode == Keys.Escape && !pause)
             {
                 left = false;
                 right = false;
@@ -672,7 +670,7 @@ namespace BowserFinal
                 btnExit.Visible = true;
                 btnContinue.Visible = true;
             }
-            else if (e.KeyValue == 27 && pause)
+            else if (e.KeyCode == Keys.Escape && pause)
             {
                 // Resuming only swaps the pause icon back and restarts timerMove. The Restart,
                 // Exit and Continue buttons are not touched here.
@@ -685,17 +683,17 @@ namespace BowserFinal
             // advances it from the step before, so the three keys must arrive in this order.
             // Because each check compares against a single key value, one key press can advance at
             // most one step. Keys pressed in between do not reset the count.
-            if (e.KeyValue == 52 && cheat == 0)
+            if (e.KeyCode == Keys.D4 && cheat == 0)
             {
                 cheat = 1;
             }
-            if (e.KeyValue == 50 && cheat == 1)
+            if (e.KeyCode == Keys.D2 && cheat == 1)
             {
                 cheat = 2;
             }
             // Reaching step 3 swaps the theme for the other song. No branch moves cheat past 3 or
             // back down, so this fires at most once per run of the form.
-            if (e.KeyValue == 48 && cheat == 2)
+            if (e.KeyCode == Keys.D0 && cheat == 2)
             {
                 cheat = 3;
                 themeSong.controls.stop();
@@ -714,9 +712,9 @@ namespace BowserFinal
         /// </summary>
         private void frmWorld1_KeyUp(object sender, KeyEventArgs e)
         {
-            switch (e.KeyValue)
+            switch (e.KeyCode)
             {
-                case (char)Keys.Left:
+                case Keys.Left:
                     // The press flag is cleared even while paused, so the next press after
                     // resuming is seen. The rest of KeyUp is ignored while paused.
                     leftPress = false;
@@ -731,7 +729,7 @@ namespace BowserFinal
                         }
                     }
                     break;
-                case (char)Keys.Right:
+                case Keys.Right:
                     rightPress = false;
                     if (!pause)
                     {
@@ -746,7 +744,7 @@ namespace BowserFinal
                     break;
                 // Clearing jumpPress is what allows the next jump. jump itself is cleared
                 // elsewhere.
-                case (char)Keys.Up:
+                case Keys.Up:
                     jumpPress = false;
                     break;                
             }                      
