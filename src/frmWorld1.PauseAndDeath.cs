@@ -44,13 +44,11 @@ namespace BowserFinal
             // This moves everything back to the start position (300) in the same way as a respawn.
             for (int i = 15; i < theObstacle.Length; i++)
             {
-                PictureBox Obstacle = theObstacle[i];
-                Obstacle.Left += horizontalPosition-300;
+                theObstacle[i].Left += horizontalPosition-300;
             }
             for (int i = 0; i < theToad.Length; i++)
             {
-                PictureBox Toad = theToad[i];
-                Toad.Left += horizontalPosition-300;
+                theToad[i].Left += horizontalPosition-300;
             }
             horizontalPosition = 300;
             health = 2;
@@ -82,13 +80,11 @@ namespace BowserFinal
                         // are never shifted here.
                         for (int i = 15; i < theObstacle.Length; i++)
                         {
-                            PictureBox Obstacle = theObstacle[i];
-                            Obstacle.Left += (horizontalPosition-4250);
+                            theObstacle[i].Left += (horizontalPosition-4250);
                         }
                         for (int i = 0; i < theToad.Length; i++)
                         {
-                            PictureBox Toad = theToad[i];
-                            Toad.Left += (horizontalPosition-4250);
+                            theToad[i].Left += (horizontalPosition-4250);
                         }
                         horizontalPosition = 4250;
                     }
@@ -96,13 +92,11 @@ namespace BowserFinal
                     {
                         for (int i = 15; i < theObstacle.Length; i++)
                         {
-                            PictureBox Obstacle = theObstacle[i];
-                            Obstacle.Left += (horizontalPosition-2550);
+                            theObstacle[i].Left += (horizontalPosition-2550);
                         }
                         for (int i = 0; i < theToad.Length; i++)
                         {
-                            PictureBox Toad = theToad[i];
-                            Toad.Left += (horizontalPosition-2550);
+                            theToad[i].Left += (horizontalPosition-2550);
                         }
                         horizontalPosition = 2550;
                     }
@@ -110,13 +104,11 @@ namespace BowserFinal
                     {
                         for (int i = 15; i < theObstacle.Length; i++)
                         {
-                            PictureBox Obstacle = theObstacle[i];
-                            Obstacle.Left += horizontalPosition-300;
+                            theObstacle[i].Left += horizontalPosition-300;
                         }
                         for (int i = 0; i < theToad.Length; i++)
                         {
-                            PictureBox Toad = theToad[i];
-                            Toad.Left += horizontalPosition-300;
+                            theToad[i].Left += horizontalPosition-300;
                         }
                         horizontalPosition = 300;
                     }
@@ -128,13 +120,11 @@ namespace BowserFinal
                     lives = 2;
                     for (int i = 15; i < theObstacle.Length; i++)
                     {
-                        PictureBox Obstacle = theObstacle[i];
-                        Obstacle.Left += horizontalPosition-300;
+                        theObstacle[i].Left += horizontalPosition-300;
                     }
                     for (int i = 0; i < theToad.Length; i++)
                     {
-                        PictureBox Toad = theToad[i];
-                        Toad.Left += horizontalPosition-300;
+                        theToad[i].Left += horizontalPosition-300;
                     }
                     horizontalPosition = 300;
                 }
