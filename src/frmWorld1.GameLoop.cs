@@ -17,7 +17,7 @@ namespace BowserFinal
             {
                 left = false;
                 right = false;
-                if (picBowser.Bottom == 500)
+                if (picBowser.Bottom == intSurface)
                 {
                     jumpSound.controls.stop();
                     themeSong.controls.stop();
@@ -645,19 +645,19 @@ namespace BowserFinal
             {
                 if (horizontalPosition < 300)
                 {
-                    picBowser.Left += 10;
-                    horizontalPosition += 10;
+                    picBowser.Left += horizontalSpeed;
+                    horizontalPosition += horizontalSpeed;
                 }
                 else
                 {
-                    horizontalPosition += 10;
+                    horizontalPosition += horizontalSpeed;
                     for (int o = 0; o < theObstacle.Length; o++)
                     {
-                        theObstacle[o].Left -= 10;
+                        theObstacle[o].Left -= horizontalSpeed;
                     }
                     for (int o = 0; o < theToad.Length; o++)
                     {
-                        theToad[o].Left -= 10;
+                        theToad[o].Left -= horizontalSpeed;
                     }
                     for (int o = 0; o < 15; o++)
                     {
@@ -672,11 +672,11 @@ namespace BowserFinal
                     }
                     for (int o = 0; o < eggCount; o++)
                     {
-                        eggList.ElementAt(o).Left -= 10;
+                        eggList.ElementAt(o).Left -= horizontalSpeed;
                     }
                     for (int o = 0; o < mysCount; o++)
                     {
-                        mysList.ElementAt(o).Left -= 10;
+                        mysList.ElementAt(o).Left -= horizontalSpeed;
                     }
                 }
             }
@@ -685,14 +685,14 @@ namespace BowserFinal
             {
                 if (horizontalPosition > 300)
                 {
-                    horizontalPosition -= 10;
+                    horizontalPosition -= horizontalSpeed;
                     for (int q = 0; q < theObstacle.Length; q++)
                     {
-                        theObstacle[q].Left += 10;
+                        theObstacle[q].Left += horizontalSpeed;
                     }
                     for (int o = 0; o < theToad.Length; o++)
                     {
-                        theToad[o].Left += 10;
+                        theToad[o].Left += horizontalSpeed;
                     }
                     for (int q = 0; q < 15; q++)
                     {
@@ -707,17 +707,17 @@ namespace BowserFinal
                     }
                     for (int o = 0; o < eggCount; o++)
                     {
-                        eggList.ElementAt(o).Left += 10;
+                        eggList.ElementAt(o).Left += horizontalSpeed;
                     }
                     for (int o = 0; o < mysCount; o++)
                     {
-                        mysList.ElementAt(o).Left += 10;
+                        mysList.ElementAt(o).Left += horizontalSpeed;
                     }
                 }
                 else if (horizontalPosition > 0 & horizontalPosition <= 300)
                 {
-                    picBowser.Left -= 10;
-                    horizontalPosition -= 10;
+                    picBowser.Left -= horizontalSpeed;
+                    horizontalPosition -= horizontalSpeed;
                 }
             }
             #endregion

@@ -136,7 +136,7 @@ namespace BowserFinal
                 picDeathShroom.Visible = false;
                 // This puts the player's feet on the ground line at y = 500, whatever the sprite's
                 // height.
-                picBowser.Top = 500 - picBowser.Height;
+                picBowser.Top = intSurface - picBowser.Height;
                 health = 2;
                 // Movement resumes only here, after the death screen has been shown for one timer
                 // interval.
